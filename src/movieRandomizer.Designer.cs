@@ -183,6 +183,7 @@ namespace MovieRandomizer
             this.movieLabel.Size = new System.Drawing.Size(399, 81);
             this.movieLabel.TabIndex = 15;
             this.movieLabel.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.movieLabel.UseMnemonic = false;
             // 
             // flipButton
             // 

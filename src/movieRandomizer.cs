@@ -74,9 +74,9 @@ namespace MovieRandomizer
             movieLabel.Text = "Working...";
             // A new Random is created on each click and seeded from the clock.
             Random rand = new Random();
-            // Random.Next excludes its upper bound. With maxAllMovies = 499 this gives 1 to 498,
-            // so the count fields set the highest line number reachable plus one.
-            int random = rand.Next(1, maxAllMovies);
+            // Random.Next excludes its upper bound, so the + 1 lets the draw reach the last line:
+            // with maxAllMovies = 499 this gives 1 to 499, each line of All.txt.
+            int random = rand.Next(1, maxAllMovies + 1);
             // This string must match a branch in MovieSelect exactly. It is also the file name
             // without ".txt".
             string file = "All";
@@ -89,7 +89,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxActionMovies);
+            int random = rand.Next(1, maxActionMovies + 1);
             string file = "Action";
             MovieSelect(random, file);
         }
@@ -98,7 +98,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxAdventureMovies);
+            int random = rand.Next(1, maxAdventureMovies + 1);
             string file = "Adventure";
             MovieSelect(random, file);
         }
@@ -107,7 +107,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxAnimatedMovies);
+            int random = rand.Next(1, maxAnimatedMovies + 1);
             string file = "Animated";
             MovieSelect(random, file);
         }
@@ -116,7 +116,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxComedyMovies);
+            int random = rand.Next(1, maxComedyMovies + 1);
             string file = "Comedy";
             MovieSelect(random, file);
         }
@@ -125,7 +125,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxDCMovies);
+            int random = rand.Next(1, maxDCMovies + 1);
             string file = "DC";
             MovieSelect(random, file);
         }
@@ -134,7 +134,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxDisneyMovies);
+            int random = rand.Next(1, maxDisneyMovies + 1);
             string file = "Disney";
             MovieSelect(random, file);
         }
@@ -143,7 +143,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxDramaMovies);
+            int random = rand.Next(1, maxDramaMovies + 1);
             string file = "Drama";
             MovieSelect(random, file);
         }
@@ -152,7 +152,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxFantasyMovies);
+            int random = rand.Next(1, maxFantasyMovies + 1);
             string file = "Fantasy";
             MovieSelect(random, file);
         }
@@ -161,7 +161,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxHistoricalMovies);
+            int random = rand.Next(1, maxHistoricalMovies + 1);
             string file = "Historical";
             MovieSelect(random, file);
         }
@@ -170,7 +170,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxMarvelMovies);
+            int random = rand.Next(1, maxMarvelMovies + 1);
             string file = "Marvel";
             MovieSelect(random, file);
         }
@@ -179,7 +179,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxOldMovies);
+            int random = rand.Next(1, maxOldMovies + 1);
             string file = "Old";
             MovieSelect(random, file);
         }
@@ -188,7 +188,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxRomanceMovies);
+            int random = rand.Next(1, maxRomanceMovies + 1);
             string file = "Romance";
             MovieSelect(random, file);
         }
@@ -197,7 +197,7 @@ namespace MovieRandomizer
         {
             movieLabel.Text = "Working...";
             Random rand = new Random();
-            int random = rand.Next(1, maxSifiMovies);
+            int random = rand.Next(1, maxSifiMovies + 1);
             // "SiFi" is spelled this way to match both the SiFi.txt file and its branch in
             // MovieSelect.
             string file = "SiFi";
