@@ -551,6 +551,7 @@ namespace MovieRandomizer
             Flip flip = new Flip();
             // ShowDialog is modal, so the main form takes no input until the Flip window closes.
             flip.ShowDialog();
+            flip.Dispose();
 
         }
     }
